@@ -8,6 +8,8 @@ public partial class silah : MonoBehaviour
 	// Constructor
 	public silah() {}
 	
+	public GameObject alp;
+	
 	public virtual void OnTriggerEnter( Collider other )
 	{
 		// Each entry overwrites it, so only the latest object remains.

@@ -1,0 +1,7 @@
+// Stand-in for Unity's UI button.
+namespace UnityEngine.UI;
+
+public class Button : MonoBehaviour
+{
+	public bool interactable = true;
+}
