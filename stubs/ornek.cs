@@ -28,4 +28,4 @@ foreach (var c in carpan) tetik.SendMessage("OnTriggerEnter", c);
 var vurma = new GameObject().AddComponent<vurmaEkle>();
 vurma.SendMessage("Update");
 vurma.SendMessage("Update");
-Console.WriteLine((kullan.activeSelf, kullan.GetComponent<Button>().interactable, tetik.alp == carpan[1].gameObject, vurus[args[0]]));
+Console.WriteLine((kullan.activeSelf, kullan.GetComponent<Button>().interactable, tetik.alp == carpan[1].gameObject, vurus.GetValueOrDefault(args[0])));
